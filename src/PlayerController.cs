@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    public float Speed;
+
     public PlayerController()
     {
         Speed = 1.0f;
