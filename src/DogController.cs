@@ -12,11 +12,6 @@ public partial class DogController : MonoBehaviour
 
     private void Update()
     {
-        // Once the path status is PathInvalid the destination is never reassigned, so the dog
-        // stops following.
-        if (m_navMeshAgent.pathStatus != UnityEngine.NavMeshPathStatus.PathInvalid)
-        {
-            m_navMeshAgent.destination = TargetObject.transform.position;
-        }
+        m_navMeshAgent.destination = TargetObject.transform.position;
     }
 }

@@ -40,10 +40,7 @@ public static class Input
     public static bool GetKey(KeyCode key) => heldKeys.Contains(key);
 }
 
-public enum NavMeshPathStatus { PathComplete, PathInvalid }
-
 public class NavMeshAgent
 {
     public Vector3 destination;
-    public NavMeshPathStatus pathStatus;
 }
